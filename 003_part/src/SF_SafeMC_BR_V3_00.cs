@@ -111,78 +111,78 @@ public class SF_SafeMC_BR_V3_00
     [__Field(FieldType.VAR_INPUT, 0, 0, 0, false)]
     public short S_AxisID;
     [__Field(FieldType.VAR_CONSTANT, 0, 0, 0, false)]
-    public static bool __CONST_BOOL_0;
+    public static bool __CONST_BOOL_0 = false;
     [__Field(FieldType.VAR_CONSTANT, 0, 0, 0, false)]
-    public static uint __CONST_DWORD_0;
+    public static uint __CONST_DWORD_0 = 0U;
     [__Field(FieldType.VAR_CONSTANT, 0, 0, 0, false)]
-    public static bool __CONST_SAFEBOOL_0;
+    public static bool __CONST_SAFEBOOL_0 = false;
     [__Field(FieldType.VAR_CONSTANT, 0, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_0;
+    public static uint __CONST_SAFEDWORD_0 = 0U;
     [__Field(FieldType.VAR_CONSTANT, 1, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_1;
+    public static uint __CONST_SAFEDWORD_1 = 1U;
     [__Field(FieldType.VAR_CONSTANT, 1024, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_1024;
+    public static uint __CONST_SAFEDWORD_1024 = 1024U;
     [__Field(FieldType.VAR_CONSTANT, 1048576, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_1048576;
+    public static uint __CONST_SAFEDWORD_1048576 = 1048576U;
     [__Field(FieldType.VAR_CONSTANT, 128, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_128;
+    public static uint __CONST_SAFEDWORD_128 = 128U;
     /// <summary>
     /// 13041663 is 0xC6FFFF, which covers bits 0–15, 17, 18, 22 and 23. These are exactly the bits
     /// written into ControlWord. A new request bit must also be added here, or it falls outside
     /// S_ControlMask.
     /// </summary>
     [__Field(FieldType.VAR_CONSTANT, 13041663, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_13041663;
+    public static uint __CONST_SAFEDWORD_13041663 = 13041663U;
     [__Field(FieldType.VAR_CONSTANT, 131072, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_131072;
+    public static uint __CONST_SAFEDWORD_131072 = 131072U;
     [__Field(FieldType.VAR_CONSTANT, 134217728, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_134217728;
+    public static uint __CONST_SAFEDWORD_134217728 = 134217728U;
     [__Field(FieldType.VAR_CONSTANT, 16, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_16;
+    public static uint __CONST_SAFEDWORD_16 = 16U;
     [__Field(FieldType.VAR_CONSTANT, 16384, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_16384;
+    public static uint __CONST_SAFEDWORD_16384 = 16384U;
     [__Field(FieldType.VAR_CONSTANT, 2, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_2;
+    public static uint __CONST_SAFEDWORD_2 = 2U;
     [__Field(FieldType.VAR_CONSTANT, 2048, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_2048;
+    public static uint __CONST_SAFEDWORD_2048 = 2048U;
     [__Field(FieldType.VAR_CONSTANT, 2097152, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_2097152;
+    public static uint __CONST_SAFEDWORD_2097152 = 2097152U;
     [__Field(FieldType.VAR_CONSTANT, 256, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_256;
+    public static uint __CONST_SAFEDWORD_256 = 256U;
     [__Field(FieldType.VAR_CONSTANT, 262144, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_262144;
+    public static uint __CONST_SAFEDWORD_262144 = 262144U;
     [__Field(FieldType.VAR_CONSTANT, 32, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_32;
+    public static uint __CONST_SAFEDWORD_32 = 32U;
     [__Field(FieldType.VAR_CONSTANT, 32768, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_32768;
+    public static uint __CONST_SAFEDWORD_32768 = 32768U;
     [__Field(FieldType.VAR_CONSTANT, 4, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_4;
+    public static uint __CONST_SAFEDWORD_4 = 4U;
     [__Field(FieldType.VAR_CONSTANT, 4096, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_4096;
+    public static uint __CONST_SAFEDWORD_4096 = 4096U;
     [__Field(FieldType.VAR_CONSTANT, 4194304, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_4194304;
+    public static uint __CONST_SAFEDWORD_4194304 = 4194304U;
     [__Field(FieldType.VAR_CONSTANT, 512, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_512;
+    public static uint __CONST_SAFEDWORD_512 = 512U;
     [__Field(FieldType.VAR_CONSTANT, 524288, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_524288;
+    public static uint __CONST_SAFEDWORD_524288 = 524288U;
     [__Field(FieldType.VAR_CONSTANT, 64, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_64;
+    public static uint __CONST_SAFEDWORD_64 = 64U;
     [__Field(FieldType.VAR_CONSTANT, 65536, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_65536;
+    public static uint __CONST_SAFEDWORD_65536 = 65536U;
     [__Field(FieldType.VAR_CONSTANT, 8, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_8;
+    public static uint __CONST_SAFEDWORD_8 = 8U;
     [__Field(FieldType.VAR_CONSTANT, 8192, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_8192;
+    public static uint __CONST_SAFEDWORD_8192 = 8192U;
     [__Field(FieldType.VAR_CONSTANT, 8388608, 0, 0, false)]
-    public static uint __CONST_SAFEDWORD_8388608;
+    public static uint __CONST_SAFEDWORD_8388608 = 8388608U;
     [__Field(FieldType.VAR_CONSTANT, -1, 0, 0, false)]
-    public static short __CONST_SAFEINT_NEG1;
+    public static short __CONST_SAFEINT_NEG1 = -1;
     [__Field(FieldType.VAR_CONSTANT, 2, 0, 0, false)]
-    public static short __CONST_SAFEINT_2;
+    public static short __CONST_SAFEINT_2 = 2;
     [__Field(FieldType.VAR_CONSTANT, 0, 0, 0, false)]
-    public static ushort __CONST_WORD_0;
+    public static ushort __CONST_WORD_0 = 0;
     [__Field(FieldType.FB_INSTANCE, 800, 151, 0, false)]
-    public SF_SMC_BR_V2_01 SF_SMC_BR_V2_01_6;
+    public SF_SMC_BR_V2_01 SF_SMC_BR_V2_01_6 = new SF_SMC_BR_V2_01();
 
     /// <summary>
     /// Puts every input, output and in-out back to false or zero, except S_AxisID, then cold-starts
