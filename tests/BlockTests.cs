@@ -23,6 +23,11 @@ public class BlockTests
             .ToArray();
     }
 
+    static string[] BoolInputs()
+    {
+        return Fields(FieldType.VAR_INPUT).Where(f => f.FieldType == typeof(bool)).Select(f => f.Name).ToArray();
+    }
+
     static SF_SafeMC_BR_V3_00 Cycle(uint status, params string[] trueInputs)
     {
         var block = new SF_SafeMC_BR_V3_00();
@@ -83,7 +88,7 @@ public class BlockTests
     [Fact]
     public void SafeMcColdStartClearsEverythingButAxisId()
     {
-        var block = Cycle(uint.MaxValue, Fields(FieldType.VAR_INPUT).Where(f => f.FieldType == typeof(bool)).Select(f => f.Name).ToArray());
+        var block = Cycle(uint.MaxValue, BoolInputs());
         block.__coldstart();
         foreach (var field in Fields(FieldType.VAR_INPUT, FieldType.VAR_OUTPUT, FieldType.VAR_IN_OUT).Where(f => f.Name != "S_AxisID"))
             Assert.Equal(0L, System.Convert.ToInt64(field.GetValue(block)));
@@ -96,7 +101,7 @@ public class BlockTests
     {
         Assert.Equal(4194305U, Cycle(0, "S_RequestSTO", "Activate").ControlWord);
 
-        var block = Cycle(0, Fields(FieldType.VAR_INPUT).Where(f => f.FieldType == typeof(bool)).Select(f => f.Name).ToArray());
+        var block = Cycle(0, BoolInputs());
         var inner = block.SF_SMC_BR_V2_01_6;
         Assert.Equal(13041663U, block.ControlWord);
         Assert.Equal((7, 13041663U, 13041663U, 2), (inner.S_AxisID, inner.S_ControlWord, inner.S_ControlMask, inner.S_ReqAxisType));
