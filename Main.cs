@@ -140,26 +140,26 @@ public class Main {
     /// Typed constants; for example __CONST_SAFEINT_0 to _7 give eight values, one per axis status
     /// slot.
     /// </summary>
-    public static uint __CONST_DWORD_0=(uint)(0);
-    public static ushort __CONST_WORD_0=(ushort)(0);
+    public static uint __CONST_DWORD_0=0;
+    public static ushort __CONST_WORD_0=0;
     public static bool __CONST_BOOL_0=false;
     public static bool __CONST_BOOL_1=true;
     public static bool __CONST_SAFEBOOL_0=false;
     public static bool __CONST_SAFEBOOL_1=true;
-    public static short __CONST_SAFEINT_0=(short)(0);
-    public static short __CONST_SAFEINT_1=(short)(1);
-    public static short __CONST_SAFEINT_2=(short)(2);
-    public static short __CONST_SAFEINT_3=(short)(3);
-    public static short __CONST_SAFEINT_4=(short)(4);
-    public static short __CONST_SAFEINT_5=(short)(5);
-    public static short __CONST_SAFEINT_6=(short)(6);
-    public static short __CONST_SAFEINT_7=(short)(7);
+    public static short __CONST_SAFEINT_0=0;
+    public static short __CONST_SAFEINT_1=1;
+    public static short __CONST_SAFEINT_2=2;
+    public static short __CONST_SAFEINT_3=3;
+    public static short __CONST_SAFEINT_4=4;
+    public static short __CONST_SAFEINT_5=5;
+    public static short __CONST_SAFEINT_6=6;
+    public static short __CONST_SAFEINT_7=7;
     /// <summary>
     /// The SAFETIME and TIME values are plain int counts; the unit is not set here.
     /// </summary>
-    public static int __CONST_SAFETIME_110=(int)(110);
-    public static int __CONST_SAFETIME_200=(int)(200);
-    public static int __CONST_SAFETIME_400=(int)(400);
-    public static int __CONST_TIME_440=(int)(440);
+    public static int __CONST_SAFETIME_110=110;
+    public static int __CONST_SAFETIME_200=200;
+    public static int __CONST_SAFETIME_400=400;
+    public static int __CONST_TIME_440=440;
     #endregion
 }
