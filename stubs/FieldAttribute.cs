@@ -1,5 +1,5 @@
 // Stand-in for the safety runtime's field metadata, which its generated code marks every
-// variable of a function block with. Only what the part files use.
+// variable of a function block with. Only what the blocks use.
 
 public enum FieldType
 {
@@ -27,17 +27,9 @@ public enum FieldType
 public class __FieldAttribute : System.Attribute
 {
     public readonly FieldType Type;
-    public readonly int First;
-    public readonly int Second;
-    public readonly int Third;
-    public readonly bool Flag;
 
     public __FieldAttribute(FieldType type, int first, int second, int third, bool flag)
     {
         Type = type;
-        First = first;
-        Second = second;
-        Third = third;
-        Flag = flag;
     }
 }
